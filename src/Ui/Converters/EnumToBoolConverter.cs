@@ -1,0 +1,27 @@
+using System.Globalization;
+using System.Windows.Data;
+
+namespace Bootstrapper.UI.Converters;
+
+public class EnumToBoolConverter : IValueConverter
+{
+    public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        var control = (Enum)value;
+        // HasFlag with a zero-valued parameter always returns true, so a member whose value is 0
+        // reads as checked for every value.
+        return control.HasFlag((Enum)parameter);
+    }
+
+    public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
+    {
+        // Unchecking writes nothing back; only the button being checked pushes its parameter to
+        // the source.
+        if (!value.Equals(true))
+        {
+            return Binding.DoNothing;
+        }
+
+        return parameter;
+    }
+}

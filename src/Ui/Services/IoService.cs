@@ -1,0 +1,37 @@
+using Bootstrapper.Shared.Services;
+using Microsoft.Win32;
+
+namespace Bootstrapper.UI.Services
+{
+    public class IoService : IIoService
+    {
+        /// <summary>
+        /// Lets the user pick a folder, not a file, and returns defaultPath when the dialog is
+        /// cancelled.
+        /// </summary>
+        public string OpenFileDialog(string defaultPath)
+        {
+            var folderOfShortcut = string.Empty;
+            OpenFolderDialog folderBrowserDialog = new OpenFolderDialog
+            {
+                Title = "Select a folder",
+                InitialDirectory = defaultPath,
+                RootDirectory = defaultPath
+            };
+
+            if (folderBrowserDialog.ShowDialog() == true)
+            {
+                folderOfShortcut = folderBrowserDialog.FolderName;
+            }
+
+            // An empty selection falls back to defaultPath, so the caller always gets a value.
+            if (folderOfShortcut != string.Empty)
+            {
+                return folderOfShortcut;
+            }
+
+            return defaultPath;
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace Bootstrapper.UI.ViewModels.Core;
+
+public interface ISelectableItem
+{
+    string DisplayName { get; }
+    bool? IsSelected { get; set; }
+}
