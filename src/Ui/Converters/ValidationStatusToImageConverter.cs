@@ -17,7 +17,7 @@ public class ValidationStatusToImageConverter : IValueConverter
             ValidationStatus.Checked => new BitmapImage(new Uri("../Assets/Images/check.png", UriKind.Relative)),
             ValidationStatus.CheckedWarning =>
                 new BitmapImage(new Uri("../Assets/Images/check_warning.png", UriKind.Relative)),
-            ValidationStatus.Cross => new BitmapImage(new Uri("../Assets/Images/stop.png", UriKind.Relative)),
+            ValidationStatus.Failure => new BitmapImage(new Uri("../Assets/Images/stop.png", UriKind.Relative)),
             _ => new BitmapImage(new Uri("../Assets/Images/check.png", UriKind.Relative)),
         };
     }

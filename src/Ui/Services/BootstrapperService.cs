@@ -1,7 +1,6 @@
 using Bootstrapper.Shared.DTOs;
 using Bootstrapper.Shared.Enums;
 using Bootstrapper.Shared.EventArgs;
-using Bootstrapper.Shared.Resources;
 using Bootstrapper.Shared.Services;
 using Bootstrapper.UI.Services.Abstractions;
 using System;

@@ -1,5 +1,4 @@
 using Bootstrapper.Shared.Enums;
-using Bootstrapper.Shared.Resources;
 using Bootstrapper.Shared.Services;
 using Bootstrapper.UI.Services.Abstractions;
 using Bootstrapper.UI.ViewModels;

@@ -25,7 +25,7 @@ public class FinishViewModel : BaseViewModel
     private readonly IRestartService _restartService;
     // Properties for binding from XAML
     // Determines whether to show the list of failed components
-    public bool ShowFailedComponentsList => FinalInstallationState == FinalInstallationState.Failed;
+    public bool ShowFailedComponentsList => FinalInstallationState == FinalInstallationState.Failure;
 
     /// <summary>
     /// List of failed components to display in the UI.
@@ -83,7 +83,7 @@ public class FinishViewModel : BaseViewModel
             OnPropertyChanged(nameof(FinalInstallationState));
 
             // Load the list of failed components (if any)
-            if (FinalInstallationState == FinalInstallationState.Failed)
+            if (FinalInstallationState == FinalInstallationState.Failure)
             {
                 // Failed components are fetched only in the Failed state, so in every other state
                 // the list stays empty.

@@ -109,7 +109,7 @@ public sealed class InstallationViewModel : BaseViewModel, IDisposable
     {
         // Events for packages missing from ProgressItems find no item and are ignored.
         var item = ProgressItems.FirstOrDefault(vm => vm.PackageId == args.PackageId);
-        item?.UpdateExecutionStatus(ComponentExecutionStatus.InProgress);
+        item?.UpdateExecutionStatus(ComponentExecutionStatus.Executing);
     }
 
     private void OnPackageExecutionComplete(object sender, PackageExecuteCompleteEventArgs args)

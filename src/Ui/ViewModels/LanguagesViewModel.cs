@@ -85,8 +85,8 @@ public class LanguagesViewModel : BaseViewModel
         Language.French => "lang\\1036.mst",        // French
         Language.Italian => "lang\\1040.mst",       // Italian
         Language.Spanish => "lang\\1034.mst",       // Spanish
-        Language.SpanishMexico => "lang\\1034.mst", // Spanish
-        Language.PortugueseBrazil => "lang\\1046.mst", // Portuguese (Brazil)
+        Language.SpanishLatinAmerica => "lang\\1034.mst", // Spanish
+        Language.Portuguese => "lang\\1046.mst", // Portuguese (Brazil)
         Language.Polish => "lang\\1045.mst",        // Polish
         Language.Turkish => "lang\\1055.mst",       // Turkish
         _ => "lang\\1033.mst"                     // English by default

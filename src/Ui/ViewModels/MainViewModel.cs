@@ -193,14 +193,14 @@ namespace Bootstrapper.UI.ViewModels
         /// </summary>
         private async Task<LinkedList<IPage>> PrepareInstallerSequence()
         {
-            var installerType = InstallerType.PatchInstaller;
+            var installerType = InstallerType.Cps;
             var appTypeStr = await _bootstrapperService.GetVariableStringAsync("ApplicationType");
             if (!string.IsNullOrEmpty(appTypeStr))
             {
                 if (appTypeStr.Equals("RadioManagementApplicationType"))
-                    installerType = InstallerType.RadioManagement;
+                    installerType = InstallerType.Full;
                 else if (appTypeStr.Equals("RadioCentralApplicationType"))
-                    installerType = InstallerType.RadioCentral;
+                    installerType = InstallerType.ReportingConsole;
             }
 
             // SequenceProvider is set from outside through its public setter and has to be

@@ -1,0 +1,9 @@
+namespace Bootstrapper.Shared.Services;
+
+/// <summary>
+/// Lets the user pick a folder.
+/// </summary>
+public interface IIoService
+{
+    string OpenFileDialog(string defaultPath);
+}

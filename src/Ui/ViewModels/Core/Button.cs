@@ -1,0 +1,11 @@
+namespace Bootstrapper.UI.ViewModels.Core;
+
+/// <summary>
+/// The navigation buttons whose visibility PageToVisibilityConverter decides.
+/// </summary>
+public enum Button
+{
+    Touch,
+    Back,
+    Next
+}
