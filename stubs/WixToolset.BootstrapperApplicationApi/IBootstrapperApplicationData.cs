@@ -10,9 +10,24 @@ public interface IBootstrapperApplicationData
 }
 
 /// <summary>
-/// The bundle's own details.
+/// The bundle's own details and its packages in chain order.
 /// </summary>
 public interface IBundleInfo
 {
     string Name { get; }
+    IReadOnlyList<IPackageInfo> Packages { get; }
+}
+
+/// <summary>
+/// One package of the bundle; Size is in bytes.
+/// </summary>
+public interface IPackageInfo
+{
+    string Id { get; }
+    string DisplayName { get; }
+    string Description { get; }
+    string Version { get; }
+    long Size { get; }
+    bool Prerequisite { get; }
+    bool Visible { get; }
 }

@@ -55,8 +55,6 @@ namespace Bootstrapper.UI.ViewModels
             var welcomeMessageName = await _bootstrapperService.GetVariableStringAsync("WelcomeScreenAppInstallationName");
             var rawMessage = _localizationService.GetString("IDS_WELCOME_MSG");
             WelcomeMessage = string.Format(rawMessage, welcomeMessageName, releaseVersion);
-            // Raises the change notification explicitly, because BaseViewModel replaces
-            // OnPropertyChanged and its own PropertyChanged event.
             OnPropertyChanged(nameof(WelcomeMessage));
         }
 

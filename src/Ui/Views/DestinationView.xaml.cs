@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using Bootstrapper.UI.ViewModels;
 
 namespace Bootstrapper.UI.Views;
 
@@ -11,5 +12,6 @@ public partial class DestinationView : ContentControl
     {
         // Loads the XAML markup for the destination screen.
         InitializeComponent();
+        Loaded += (_, _) => (DataContext as DestinationViewModel)?.LoadDataCommand.Execute(null);
     }
 }

@@ -1,4 +1,5 @@
 using System.Windows.Controls;
+using Bootstrapper.UI.ViewModels;
 
 namespace Bootstrapper.UI.Views;
 
@@ -11,5 +12,6 @@ public partial class SummaryView : ContentControl
     {
         // Loads the XAML markup for the summary screen.
         InitializeComponent();
+        Loaded += (_, _) => (DataContext as SummaryViewModel)?.LoadDataCommand.Execute(null);
     }
 }

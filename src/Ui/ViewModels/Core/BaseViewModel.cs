@@ -11,21 +11,30 @@ namespace Bootstrapper.UI.ViewModels.Core
 {
     /// <summary>
     /// Base class for every wizard page. It declares its own PropertyChanged event, which hides the
-    /// one from ObservableObject.
+    /// one from ObservableObject and also carries the toolkit's notifications.
     /// </summary>
     public abstract class BaseViewModel : ObservableObject, IPage, INotifyPropertyChanged, IHandle<LanguageChangedMessage>
     {
         #region INotifyPropertyChanged implementation
 
         /// <summary>
-        /// This event is separate from the ObservableObject event, so notifications raised by the
-        /// toolkit base class go elsewhere.
+        /// The event views bind to; notifications raised by the toolkit base class (e.g. of
+        /// [ObservableProperty] fields) are forwarded to it as well.
         /// </summary>
         public new event PropertyChangedEventHandler PropertyChanged;
 
         protected virtual new void OnPropertyChanged([CallerMemberName] string propertyName = null)
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        /// <summary>
+        /// Forwards the toolkit's notifications to this class's own PropertyChanged event.
+        /// </summary>
+        protected override void OnPropertyChanged(PropertyChangedEventArgs e)
+        {
+            base.OnPropertyChanged(e);
+            PropertyChanged?.Invoke(this, e);
         }
 
         #endregion INotifyPropertyChanged implementation
