@@ -52,7 +52,6 @@ public interface IBootstrapperService
     Task SetInstallPathAsync(string path);
 
     void RaiseApplyCompleted(bool success, bool restartRequired, string errorMessage, int hResult);
-    void RaiseErrorOccurred(int errorCode, string errorMessage);
     void RaiseInstallFlowStateChanged(InstallFlowState newState);
     void RaisePlanCompleted(bool success, string errorMessage);
     void RaisePackageExecutionStart(PackageExecutionStartEventArgs args);
