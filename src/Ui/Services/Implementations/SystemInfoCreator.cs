@@ -22,8 +22,9 @@ public class SystemInfoCreator : ISystemInfoCreator
         var freeSpace = new DriveInfo(Path.GetPathRoot(Environment.SystemDirectory) ?? "/").AvailableFreeSpace / 1024d;
         var items = new List<EnvironmentCapabilityItem>
         {
-            Create(freeSpace >= requiredSpace ? ValidationStatus.Checked : ValidationStatus.Failure,
-                freeSpace >= requiredSpace ? "IDS_SYSINFO_DISK_SPACE_OK" : "IDS_SYSINFO_DISK_SPACE_LOW")
+            freeSpace >= requiredSpace
+                ? Create(ValidationStatus.Checked, "IDS_SYSINFO_DISK_SPACE_OK")
+                : Create(ValidationStatus.Failure, "IDS_SYSINFO_DISK_SPACE_LOW")
         };
 
         if (isServerRequested)
