@@ -78,6 +78,7 @@ public class WizardBootstrapperApplication : BootstrapperApplication, IBootstrap
 
         var mainViewModel = services.GetRequiredService<MainViewModel>();
         mainViewModel.SequenceProvider = services.GetRequiredService<InstallerSequenceProvider>();
+        mainViewModel.WindowTitle = BootstrapperService.BundleName;
         await mainViewModel.Initialize();
 
         var window = new MainWindow { DataContext = mainViewModel };
@@ -102,6 +103,8 @@ public class WizardBootstrapperApplication : BootstrapperApplication, IBootstrap
     {
         Engine.Log(LogLevel.Verbose, $"Requested {action} for '{packageId}' (from user: {fromUser}).");
         _requestedActions[packageId] = action;
+        // The components page builds its ticks from this, so a revisit shows the current request.
+        Find(packageId).IsInitiallySelected = action is ComponentActionState.Install or ComponentActionState.Repair;
     }
 
     public bool IsComponentRequestedForInstallOrRepair(string packageId) =>

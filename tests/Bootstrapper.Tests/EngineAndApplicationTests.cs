@@ -36,6 +36,8 @@ public class EngineAndApplicationTests
         bundle.Service.SetPackageRequestedAction("RM_ServerFeature", ComponentActionState.Keep, true);
 
         Assert.False(await bundle.Service.IsComponentRequestedForInstallOrRepairAsync("RM_ServerFeature"));
+        // The components page, shown again, ticks what is requested now.
+        Assert.False((await bundle.Service.GetComponentsForUiAsync()).Single(c => c.Id == "RM_ServerFeature").IsInitiallySelected);
         Assert.Equal(3 * 1048576d, await bundle.Service.GetRequiredDiskSpaceAsync());
         Assert.True(await bundle.Service.PlanActionAsync(LaunchAction.Install));
         var planned = await bundle.Service.GetPlannedComponentsForInstallViewAsync();

@@ -206,6 +206,28 @@ public class PageTests
     }
 
     [Fact]
+    public async Task InstallationPage_ResumesARunRestartedByItsFirstPackage_AndInstallsTheRest()
+    {
+        const string packages = """<Package Id="A" Size="1" Restart="true" /><Package Id="B" Size="1" />""";
+        var bundle = new TestBundle(packages);
+        bundle.Service.RestartRequested += (_, e) =>
+        {
+            e.Result = Result.Retry;
+            e.SignalEvent.Set();
+        };
+        await bundle.InstallAsync();
+
+        var resumed = new TestBundle(packages, folder: bundle.Folder);
+        var page = new InstallationViewModel(_events, resumed.Service, new TestLocalization());
+        await page.LoadDataCommand.ExecuteAsync(null);
+
+        Assert.Equal(["B"], page.ProgressItems.Select(p => p.PackageId));
+        Assert.True(resumed.ApplyDone.Wait(TimeSpan.FromSeconds(30)));
+        var afterResume = new TestBundle(packages, folder: bundle.Folder);
+        Assert.All(await afterResume.Service.GetComponentsAsync(), c => Assert.Equal(PackageState.Present, c.DetectedState));
+    }
+
+    [Fact]
     public void ToolkitNotificationsOfAPage_ReachItsViewThroughINotifyPropertyChanged()
     {
         var page = new ToolkitPage();

@@ -18,12 +18,12 @@ public class PageToVisibilityConverter : IValueConverter
         var page = (PageId)value;
         // This Button is the view-model enum from ViewModels.Core, not the WPF control.
         var button = (Button)parameter;
-        // Installation hides Touch and Back, Finish hides Touch and Next, and Welcome hides Touch.
+        // Installation and Finish hide Touch and Back, and Welcome hides Touch.
         // Every other page and button pair stays visible.
         switch (page)
         {
             case PageId.Installation when button is Button.Touch or Button.Back:
-            case PageId.Finish when button is Button.Touch or Button.Next:
+            case PageId.Finish when button is Button.Touch or Button.Back:
             case PageId.Welcome when button is Button.Touch:
                 return Visibility.Collapsed;
             default:

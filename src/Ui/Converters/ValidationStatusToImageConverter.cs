@@ -14,11 +14,11 @@ public class ValidationStatusToImageConverter : IValueConverter
         // conversion.
         return (ValidationStatus)value switch
         {
-            ValidationStatus.Checked => new BitmapImage(new Uri("../Assets/Images/check.png", UriKind.Relative)),
+            ValidationStatus.Checked => new BitmapImage(new Uri("pack://application:,,,/Bootstrapper.UI;component/Assets/Images/check.png")),
             ValidationStatus.CheckedWarning =>
-                new BitmapImage(new Uri("../Assets/Images/check_warning.png", UriKind.Relative)),
-            ValidationStatus.Failure => new BitmapImage(new Uri("../Assets/Images/stop.png", UriKind.Relative)),
-            _ => new BitmapImage(new Uri("../Assets/Images/check.png", UriKind.Relative)),
+                new BitmapImage(new Uri("pack://application:,,,/Bootstrapper.UI;component/Assets/Images/check_warning.png")),
+            ValidationStatus.Failure => new BitmapImage(new Uri("pack://application:,,,/Bootstrapper.UI;component/Assets/Images/stop.png")),
+            _ => new BitmapImage(new Uri("pack://application:,,,/Bootstrapper.UI;component/Assets/Images/check.png")),
         };
     }
 

@@ -67,9 +67,8 @@ public sealed class InstallationViewModel : BaseViewModel, IDisposable
             ResumeType resumeType = _bootstrapperService.InitialResumeType;
             LaunchAction launchAction = _bootstrapperService.InitialAction;
 
-            // An interrupted run must be planned again before the planned components can be
-            // listed; the reboot resume skips this step.
-            if (resumeType == ResumeType.Interrupted)
+            // A resumed run must be planned again before the planned components can be listed.
+            if (resumeType is ResumeType.Interrupted or ResumeType.Reboot)
             {
                 _bootstrapperService.Log(LogLevel.Standard, "Resuming from interrupted state. Re-planning before loading view...");
                 bool replanSucceeded = await _bootstrapperService.PlanActionAsync(launchAction);

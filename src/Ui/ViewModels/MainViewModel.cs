@@ -99,10 +99,10 @@ namespace Bootstrapper.UI.ViewModels
             var resumeType = _bootstrapperService?.InitialResumeType;
             _bootstrapperService?.Log(LogLevel.Verbose, $"Determining first view. ResumeType is {resumeType}.");
 
-            // A pending reboot or an interrupted run skips the wizard and jumps straight to the
-            // installation page; the sequence must contain that page or this throws
-            // InvalidOperationException.
-            if (resumeType is ResumeType.RebootPending or ResumeType.Interrupted)
+            // A run resumed after a reboot or an interruption skips the wizard and jumps straight
+            // to the installation page, which resumes it; the sequence must contain that page or
+            // this throws InvalidOperationException.
+            if (resumeType is ResumeType.Reboot or ResumeType.Interrupted)
             {
                 _bootstrapperService?.Log(LogLevel.Standard, "Resume after reboot detected. Navigating directly to InstallationView.");
                 _navigationService?.NavigateToPage(pages.FirstOrDefault(p => p.PageId == PageId.Installation) ?? throw new InvalidOperationException());
