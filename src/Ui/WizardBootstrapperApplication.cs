@@ -104,7 +104,7 @@ public class WizardBootstrapperApplication : BootstrapperApplication, IBootstrap
         Engine.Log(LogLevel.Verbose, $"Requested {action} for '{packageId}' (from user: {fromUser}).");
         _requestedActions[packageId] = action;
         // The components page builds its ticks from this, so a revisit shows the current request.
-        Find(packageId).IsInitiallySelected = action is ComponentActionState.Install or ComponentActionState.Repair;
+        Find(packageId).IsInitiallySelected = IsComponentRequestedForInstallOrRepair(packageId);
     }
 
     public bool IsComponentRequestedForInstallOrRepair(string packageId) =>

@@ -117,26 +117,6 @@ public class EngineAndApplicationTests
     }
 
     [Fact]
-    public async Task PackageNeedingRestart_AsksTheUser_AndRetryStopsTheChainToResumeAfterReboot()
-    {
-        var bundle = new TestBundle("""<Package Id="A" Size="1" Restart="true" /><Package Id="B" Size="1" />""");
-        bundle.Service.RestartRequested += (_, e) =>
-        {
-            e.Result = Result.Retry;
-            e.SignalEvent.Set();
-        };
-
-        Assert.Equal(FinalInstallationState.Success, await bundle.InstallAsync());
-
-        Assert.True(bundle.Service.WasRestartRequired());
-        Assert.Equal(3010, bundle.Service.GetLastApplyResultCode());
-        var afterReboot = new TestBundle("""<Package Id="A" Size="1" Restart="true" /><Package Id="B" Size="1" />""", folder: bundle.Folder);
-        Assert.Equal(ResumeType.Reboot, afterReboot.Service.InitialResumeType);
-        Assert.Equal([PackageState.Present, PackageState.Absent],
-            (await afterReboot.Service.GetComponentsAsync()).Select(c => c.DetectedState));
-    }
-
-    [Fact]
     public async Task LogPackage_IsAZipHoldingTheEngineLogAndThePackageLogs()
     {
         var bundle = new TestBundle("""<Package Id="A" Size="1" />""");

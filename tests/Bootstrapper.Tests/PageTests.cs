@@ -206,7 +206,7 @@ public class PageTests
     }
 
     [Fact]
-    public async Task InstallationPage_ResumesARunRestartedByItsFirstPackage_AndInstallsTheRest()
+    public async Task PackageNeedingRestart_AsksTheUser_AndRetryStopsTheChain_WhichTheInstallationPageResumesAfterReboot()
     {
         const string packages = """<Package Id="A" Size="1" Restart="true" /><Package Id="B" Size="1" />""";
         var bundle = new TestBundle(packages);
@@ -215,9 +215,15 @@ public class PageTests
             e.Result = Result.Retry;
             e.SignalEvent.Set();
         };
-        await bundle.InstallAsync();
 
+        Assert.Equal(FinalInstallationState.Success, await bundle.InstallAsync());
+
+        Assert.True(bundle.Service.WasRestartRequired());
+        Assert.Equal(3010, bundle.Service.GetLastApplyResultCode());
         var resumed = new TestBundle(packages, folder: bundle.Folder);
+        Assert.Equal(ResumeType.Reboot, resumed.Service.InitialResumeType);
+        Assert.Equal([PackageState.Present, PackageState.Absent],
+            (await resumed.Service.GetComponentsAsync()).Select(c => c.DetectedState));
         var page = new InstallationViewModel(_events, resumed.Service, new TestLocalization());
         await page.LoadDataCommand.ExecuteAsync(null);
 

@@ -66,9 +66,10 @@ public sealed class InstallationViewModel : BaseViewModel, IDisposable
             // Check the resume type (if the Core called OnResumeDetected, the type will not be "None")
             ResumeType resumeType = _bootstrapperService.InitialResumeType;
             LaunchAction launchAction = _bootstrapperService.InitialAction;
+            bool isResuming = resumeType is ResumeType.Interrupted or ResumeType.Reboot;
 
             // A resumed run must be planned again before the planned components can be listed.
-            if (resumeType is ResumeType.Interrupted or ResumeType.Reboot)
+            if (isResuming)
             {
                 _bootstrapperService.Log(LogLevel.Standard, "Resuming from interrupted state. Re-planning before loading view...");
                 bool replanSucceeded = await _bootstrapperService.PlanActionAsync(launchAction);
@@ -91,7 +92,6 @@ public sealed class InstallationViewModel : BaseViewModel, IDisposable
             }
 
             // If data loaded, run Apply immediately (to continue planned operations)
-            bool isResuming = resumeType is ResumeType.Interrupted or ResumeType.Reboot;
             if (isResuming)
             {
                 _bootstrapperService.Log(LogLevel.Standard, $"Resuming installation (type: {resumeType}). Starting Apply phase...");
