@@ -21,6 +21,8 @@ internal sealed class TestBundle
         <Package Id="RM_ClientFeature" DisplayName="Client" Version="2.0" Size="2097152" />
         """;
 
+    private Thread _applyThread;
+
     public TestBundle(string packages, string variables = "", string folder = null, params string[] args)
     {
         Folder = folder ?? Directory.CreateTempSubdirectory().FullName;
@@ -35,6 +37,7 @@ internal sealed class TestBundle
         {
             if (state is InstallFlowState.ApplySucceeded or InstallFlowState.ApplyFailed or InstallFlowState.ApplyCanceled)
             {
+                _applyThread = Thread.CurrentThread;
                 ApplyDone.Set();
             }
         };
@@ -54,6 +57,9 @@ internal sealed class TestBundle
         Assert.True(await Service.PlanActionAsync(LaunchAction.Install));
         Service.ApplyAction();
         Assert.True(ApplyDone.Wait(TimeSpan.FromSeconds(30)));
+        // The final state is raised before the apply result is recorded, both on the engine's
+        // apply thread: wait for that thread to end.
+        Assert.True(_applyThread.Join(TimeSpan.FromSeconds(30)));
         return Service.GetFinalInstallationState();
     }
 
