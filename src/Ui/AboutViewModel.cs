@@ -103,6 +103,7 @@ namespace Bootstrapper.UI
                         // The name is the path relative to the temp folder, for example "a\\b.inf"
                         // for "<temp>\\a\\b.inf".
                         var entry = new DriverEntry() { Name = inf.Substring(temp.Length + 1) };
+                        driverList.Add(entry);
                         try
                         {
                             // A failure to read the version is logged and the entry is kept with a
@@ -120,8 +121,8 @@ namespace Bootstrapper.UI
                             {
                                 entry.InstalledVersion = installedVersions.First();
                             }
-                            // Installed versions after the first get their own rows, added ahead
-                            // of this inf's entry.
+                            // Installed versions after the first get their own rows, added after
+                            // this inf's entry.
                             if (installedVersions.Count >= 2)
                             {
                                 installedVersions.Skip(1).ToList().ForEach(installedVersion =>
@@ -135,7 +136,6 @@ namespace Bootstrapper.UI
                         {
                             Log.WriteException(ex);
                         }
-                        driverList.Add(entry);
                     }
                 }
                 catch (Exception ex)
@@ -147,8 +147,8 @@ namespace Bootstrapper.UI
                     tempFolder?.Dispose();
                 }
             });
-            // Each refresh appends rows and never clears the earlier ones, so running it twice
-            // lists every driver twice.
+            // Each refresh replaces the rows of the one before.
+            Drivers.Clear();
             Drivers.AddRange(driverList);
         }
     }

@@ -84,12 +84,19 @@ namespace Bootstrapper.Ui
             };
 
             // The server is created before the child starts so the child's connect finds the pipe;
-            // a single instance, inbound only, in message mode.
-            using (var pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.In, 1, PipeTransmissionMode.Message))
+            // a single instance, inbound only, in message mode, asynchronous so the wait for the
+            // child can stop.
+            using (piper)
+            using (var pipeServer = new NamedPipeServerStream(pipeName, PipeDirection.In, 1, PipeTransmissionMode.Message, PipeOptions.Asynchronous))
             {
                 piper.Start();
 
-                pipeServer.WaitForConnection();
+                // A child that exits without connecting fails the call instead of leaving it
+                // waiting for ever.
+                var connection = pipeServer.WaitForConnectionAsync();
+                while (!connection.Wait(100))
+                    if (piper.HasExited && !connection.Wait(100))
+                        throw new Exception("Error in external process");
                 StringBuilder messageBuilder = new StringBuilder();
                 string messageChunk = string.Empty;
                 byte[] messageBytes = new byte[128];

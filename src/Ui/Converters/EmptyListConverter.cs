@@ -14,11 +14,12 @@ namespace Bootstrapper.UI.Converters
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             if (values == null) return DependencyProperty.UnsetValue;
-            // Expects exactly two values, an IList and an int; any other shape throws.
+            // Expects exactly two values, an IList and an int; any other count throws, and a list
+            // or state not yet bound collapses the element.
             if (values.Length != 2) throw new InvalidOperationException();
             IList list = values[0] as IList;
-            if (list == null) throw new FormatException();
-            if (!(values[1] is int ListState)) throw new FormatException();
+            if (list == null) return Visibility.Collapsed;
+            if (!(values[1] is int ListState)) return Visibility.Collapsed;
             // A list with one or more items gives Visible; an empty list gives Collapsed.
             return (list.Count > 0) ? Visibility.Visible : Visibility.Collapsed;
         }

@@ -8,9 +8,8 @@ public class EnumToBoolConverter : IValueConverter
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
         var control = (Enum)value;
-        // HasFlag with a zero-valued parameter always returns true, so a member whose value is 0
-        // reads as checked for every value.
-        return control.HasFlag((Enum)parameter);
+        // Only the button whose parameter equals the value reads as checked.
+        return control.Equals((Enum)parameter);
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -11,9 +11,9 @@ namespace Bootstrapper.UI.Converters
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
             object firstValue = values?.FirstOrDefault();
-            // Uses reference equality on objects, so two boxed ints of 5 compare false. A null
-            // array gives null; an empty one gives true.
-            return values?.All(v => v == firstValue);
+            // Compares by value, so two boxed ints of 5 are equal. A null array gives null; an
+            // empty one gives true.
+            return values?.All(v => Equals(v, firstValue));
         }
 
         public object[] ConvertBack(object value, Type[] targetTypes, object parameter, CultureInfo culture)

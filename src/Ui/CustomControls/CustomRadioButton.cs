@@ -28,9 +28,9 @@ public class CustomRadioButton : RadioButton
             false,
             FrameworkPropertyMetadataOptions.BindsTwoWayByDefault));
 
-    public string IsSelected
+    public bool IsSelected
     {
-        get => (string)GetValue(IsSelectedProperty);
+        get => (bool)GetValue(IsSelectedProperty);
         set => SetValue(IsSelectedProperty, value);
     }
 

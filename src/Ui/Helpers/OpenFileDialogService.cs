@@ -78,8 +78,7 @@ namespace Bootstrapper.UI.Helpers
             // Evaluate dialog result
             if (dialog.ShowDialog() == CommonFileDialogResult.Ok)
             {
-                // Percent sequences in the chosen name are decoded, so "a%20b" becomes "a b".
-                Path = Uri.UnescapeDataString(dialog.FileName);
+                Path = dialog.FileName;
                 return true;
             }
 

@@ -73,7 +73,7 @@ public partial class ComponentItemViewModel : ObservableObject, ISelectableItem
         if (string.IsNullOrEmpty(ComponentData?.Description))
             sb.AppendLine(FindResourceString("IDS_" + ComponentData?.Id + "_DESC"));
         else
-            sb.Append(ComponentData?.Description);
+            sb.AppendLine(ComponentData?.Description);
 
         // Append Disk Space if applicable
         if (ComponentData?.Size > 0)

@@ -247,8 +247,8 @@ namespace Bootstrapper.UI.ViewModels
 		}
 
 		/// <summary>
-		/// async void, so the empty catch keeps planning exceptions from reaching the dispatcher
-		/// and crashing the UI.
+		/// async void, so the catch keeps planning exceptions from reaching the dispatcher and
+		/// crashing the UI, and logs them.
 		/// </summary>
 		public override async void Execute()
 		{
@@ -264,8 +264,9 @@ namespace Bootstrapper.UI.ViewModels
 					_bootstrapperService.Log(LogLevel.Error, "Plan failed. Staying on ComponentsView.");
 				}
 			}
-			catch
+			catch (Exception ex)
 			{
+				_bootstrapperService.Log(LogLevel.Error, $"Plan failed: {ex}. Staying on ComponentsView.");
 			}
 		}
 

@@ -147,8 +147,8 @@ namespace Bootstrapper.UI.ViewModels
         /// </summary>
         private async void NextPage(object param)
         {
-            // Any exception, including one from GetNextPage, is swallowed, so a failure leaves the
-            // wizard on the current page without any message.
+            // Any exception, including one from GetNextPage, is logged and leaves the wizard on the
+            // current page.
             try
             {
                 SelectedPage?.Execute();
@@ -179,7 +179,10 @@ namespace Bootstrapper.UI.ViewModels
 
                 SelectedPage = _navigationService.GetNextPage();
             }
-            catch { }
+            catch (Exception ex)
+            {
+                _bootstrapperService?.Log(LogLevel.Error, $"Next page failed: {ex}");
+            }
         }
 
         private void PreviousPage(object param)
