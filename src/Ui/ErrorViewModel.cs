@@ -60,7 +60,7 @@ namespace Bootstrapper.UI
 		{
 			string errorMessage;
 			// Keeps the low 16 bits, so an HRESULT such as 0x80070005 is also looked up as 5.
-			int ec = (int)((uint)errorCode & 0x0000FFFF);
+			int ec = errorCode & 0x0000FFFF;
 
 			try
 			{

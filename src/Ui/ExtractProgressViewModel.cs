@@ -39,7 +39,7 @@ namespace Bootstrapper.UI
             {
                 // Division is done in double and truncated; a zero total yields NaN or infinity,
                 // whose int cast is undefined, so totals must be positive.
-                Progress = (int)((double)(args.FileBytesProcessed)/ (double)(args.TotalFileBytes)*100);
+                Progress = (int)((double)args.FileBytesProcessed / args.TotalFileBytes * 100);
             }, ThreadOption.UIThread, true);
         }
 

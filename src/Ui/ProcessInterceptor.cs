@@ -68,7 +68,7 @@ namespace Bootstrapper.Ui
             var args = new List<string> { Quote(invocation.TargetType.AssemblyQualifiedName), Quote(invocation.MethodInvocationTarget.Name), pipeName };
             // Each argument is serialized into a command-line token in the same order as the
             // method parameters.
-            args.AddRange(((Object[])invocation.Arguments).Select(a => Serialize(a)));
+            args.AddRange(invocation.Arguments.Select(a => Serialize(a)));
 
             string directory = new FileInfo(new Uri(Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath).Directory.ToString();
             Process piper = new Process()
@@ -116,8 +116,8 @@ namespace Bootstrapper.Ui
                 } while (!pipeServer.IsMessageComplete);
 
                 var a = JsonConvert.DeserializeObject<Result>(messageBuilder.ToString());
-                var type = a.GetType().GetProperty("ValueType").GetValue(a, null) as Type;
-                var obj = a.GetType().GetProperty("Value").GetValue(a, null);
+                var type = a.ValueType;
+                var obj = a.Value;
 
                 // The result is read before waiting for exit, so the child never blocks on a full
                 // pipe.

@@ -174,7 +174,7 @@ namespace Bootstrapper.Ui
         /// </summary>
         private int ServiceIsValid(string address, bool isLocal, ref bool coreView)
         {
-            CoreViewClient coreViewCleint = null;
+            CoreViewClient coreViewClient = null;
             DataServerWCFServiceClient wcfClient = null;
             try
             {
@@ -206,14 +206,14 @@ namespace Bootstrapper.Ui
 
                 try
                 {
-                    coreViewCleint = new CoreViewClient(basicHttpBinding, endpoint);
+                    coreViewClient = new CoreViewClient(basicHttpBinding, endpoint);
                     if (isLocal)
                     {
                         // The server must answer exactly "Local" for the local address; the
                         // comparison is case sensitive, and a null answer counts as a mismatch.
-                        if (coreViewCleint.getDataServerType() != "Local")
+                        if (coreViewClient.getDataServerType() != "Local")
                         {
-                            coreViewCleint.Close();
+                            coreViewClient.Close();
                             return 1; //Wrong Database
                         }
                     }
@@ -221,20 +221,20 @@ namespace Bootstrapper.Ui
                     {
                         // A central address is accepted only when the server answers exactly
                         // "Master".
-                        if (coreViewCleint.getDataServerType() != "Master")
+                        if (coreViewClient.getDataServerType() != "Master")
                         {
-                            coreViewCleint.Close();
+                            coreViewClient.Close();
                             return 2; //Wrong Database
                         }
                     }
-                    coreViewCleint.Close();
+                    coreViewClient.Close();
                     return 0; // Success
                 }
                 catch
                 {
-                    if (coreViewCleint != null)
+                    if (coreViewClient != null)
                     {
-                        coreViewCleint.Abort();
+                        coreViewClient.Abort();
                     }
                 }
 

@@ -63,10 +63,10 @@ namespace Bootstrapper.UI
 
             // Falls back to the file directly under the payload directory when no language folder
             // holds it.
-            var piece_of_shit = Path.Combine(bundle.PayloadDirectory, filename);
-            if (File.Exists(piece_of_shit))
+            var path = Path.Combine(bundle.PayloadDirectory, filename);
+            if (File.Exists(path))
             {
-                return File.ReadAllText(piece_of_shit);
+                return File.ReadAllText(path);
             }
             return null;
         }

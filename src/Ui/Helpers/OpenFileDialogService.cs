@@ -57,7 +57,6 @@ namespace Bootstrapper.UI.Helpers
         /// </summary>
         private bool ShowDialog(string initialDirectory, bool isFolderPicker, string filterName, string filterExtension)
         {
-            var directory = initialDirectory;
             var dialog = new CommonOpenFileDialog { IsFolderPicker = isFolderPicker };
 
             // Add filter if filter arguments are supplied
@@ -65,14 +64,14 @@ namespace Bootstrapper.UI.Helpers
                 dialog.Filters.Add(new CommonFileDialogFilter(filterName, filterExtension));
 
             // Set initial directory if specified
-            if (!String.IsNullOrEmpty(directory))
+            if (!String.IsNullOrEmpty(initialDirectory))
             {
                 // Path takes the start location before the dialog opens, so on cancel it still
                 // holds that value, or the previous choice when none was given.
                 Path = initialDirectory;
 
                 // If the initial directory is for a specific file, resolve the directory only
-                dialog.InitialDirectory = isFolderPicker ? directory : System.IO.Path.GetDirectoryName(directory);
+                dialog.InitialDirectory = isFolderPicker ? initialDirectory : System.IO.Path.GetDirectoryName(initialDirectory);
             }
 
             // Evaluate dialog result
