@@ -5,5 +5,5 @@ namespace Bootstrapper.Shared.Services;
 /// </summary>
 public interface IIoService
 {
-    string OpenFileDialog(string defaultPath);
+    string SelectFolder(string defaultPath);
 }

@@ -50,11 +50,9 @@ namespace Bootstrapper.UI.Services
             // from the UI after the event fires already see the new values.
             _lastApplySuccess = success;
             _lastRestartRequired = restartRequired;
-            _lastApplyResultCode = hResult;
             // A restart requirement overrides the engine result with 3010, so callers of
             // GetLastApplyResultCode see that code whenever a reboot is pending, even if hResult
-            // was zero; the assignment above is overwritten and only matters when no restart is
-            // required.
+            // was zero.
             _lastApplyResultCode = _lastRestartRequired ? 3010 : hResult;
             // Handlers run on the UI thread; an exception from a handler is logged rather than
             // allowed to escape into the dispatcher.
@@ -131,7 +129,7 @@ namespace Bootstrapper.UI.Services
                     // The pattern only checks that the window is loaded; EnsureHandle then creates
                     // the handle if it does not exist yet.
                     if (Application.Current?.MainWindow is { IsLoaded: true } mainWindow)
-                        ownerHwnd = new WindowInteropHelper(Application.Current.MainWindow).EnsureHandle();
+                        ownerHwnd = new WindowInteropHelper(mainWindow).EnsureHandle();
                 });
                 Log(LogLevel.Verbose, $"Calling Engine.Apply() with HWND: {ownerHwnd}");
                 _engineManager.Apply(ownerHwnd);

@@ -47,12 +47,12 @@ namespace Bootstrapper.UI.Services
             }
         }
 
-        public Task<string> ShowSaveFileDialogAsync(string title, string defaultFileName, string filter)
+        public Task<string> ShowSaveFileDialogAsync(string title, string suggestedFileName, string filter)
         {
             SaveFileDialog saveFileDialog = new SaveFileDialog
             {
                 Title = title,
-                FileName = defaultFileName,
+                FileName = suggestedFileName,
                 Filter = filter,
                 DefaultExt = ".zip",
                 AddExtension = true,

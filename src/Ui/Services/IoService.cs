@@ -9,9 +9,9 @@ namespace Bootstrapper.UI.Services
         /// Lets the user pick a folder, not a file, and returns defaultPath when the dialog is
         /// cancelled.
         /// </summary>
-        public string OpenFileDialog(string defaultPath)
+        public string SelectFolder(string defaultPath)
         {
-            var folderOfShortcut = string.Empty;
+            var selectedFolder = string.Empty;
             OpenFolderDialog folderBrowserDialog = new OpenFolderDialog
             {
                 Title = "Select a folder",
@@ -21,13 +21,13 @@ namespace Bootstrapper.UI.Services
 
             if (folderBrowserDialog.ShowDialog() == true)
             {
-                folderOfShortcut = folderBrowserDialog.FolderName;
+                selectedFolder = folderBrowserDialog.FolderName;
             }
 
             // An empty selection falls back to defaultPath, so the caller always gets a value.
-            if (folderOfShortcut != string.Empty)
+            if (selectedFolder != string.Empty)
             {
-                return folderOfShortcut;
+                return selectedFolder;
             }
 
             return defaultPath;

@@ -33,7 +33,7 @@ public class NavigationService : INavigationService<IPage>
 
         if (_pages != null)
         {
-            _currentPage = _pages?.FirstOrDefault();
+            _currentPage = _pages.FirstOrDefault();
         }
 
         return _currentPage ?? throw new InvalidOperationException("No page available.");
@@ -87,14 +87,14 @@ public class NavigationService : INavigationService<IPage>
         if (_currentPage != null && _pages != null)
         {
             var currentPageNode = _pages.Find(_currentPage);
-            var lastPageNode = currentPageNode?.Previous;
+            var previousPageNode = currentPageNode?.Previous;
 
-            if (lastPageNode != null)
+            if (previousPageNode != null)
             {
                 // Going back marks the left page NotVisited, unlike going forward, which marks it
                 // Visited.
                 _currentPage.PageState = PageState.NotVisited;
-                _currentPage = lastPageNode.Value;
+                _currentPage = previousPageNode.Value;
                 _currentPage.PageState = PageState.Active;
 
                 // If the first page is skipped, it stays current because nothing lies before it.

@@ -95,7 +95,7 @@ namespace Bootstrapper.UI.ViewModels
 		private async void ShowSelectDestinationFolder(object param)
 		{
 			// The user interacts with the UI, but the final path is determined by this call.
-			var destinationFolder = _ioService.OpenFileDialog(SelectedPath); // Note: OpenFileDialog returns a string
+			var destinationFolder = _ioService.SelectFolder(SelectedPath); // Note: SelectFolder returns a string
 			// Picking the current folder again skips the backend round trip.
 			if (!string.IsNullOrEmpty(destinationFolder) && destinationFolder != SelectedPath)
 			{
