@@ -90,26 +90,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         
@@ -175,26 +175,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         
@@ -292,26 +292,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         
@@ -393,26 +393,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         
@@ -494,26 +494,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         
@@ -579,26 +579,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         
@@ -696,26 +696,26 @@ namespace Bootstrapper.Ui.CoreViewService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
             remove {
-                var handler = this.PropertyChanged_Event;
-				System.ComponentModel.PropertyChangedEventHandler handler2;
+                var propertyChanged = this.PropertyChanged_Event;
+				System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
 				do
 				{
-					handler2 = handler;
-					System.ComponentModel.PropertyChangedEventHandler handler3 = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-					handler = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, handler3, handler2);
+					previousPropertyChanged = propertyChanged;
+					System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value);
+					propertyChanged = System.Threading.Interlocked.CompareExchange<System.ComponentModel.PropertyChangedEventHandler>(ref this.PropertyChanged_Event, newPropertyChanged, previousPropertyChanged);
 				}
-				while (handler != handler2);
+				while (propertyChanged != previousPropertyChanged);
             }
         }
         

@@ -55,24 +55,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -155,24 +155,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -239,24 +239,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -323,24 +323,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -423,24 +423,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -539,24 +539,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -670,24 +670,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         
@@ -834,24 +834,24 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler = this.propertyChangedField;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.propertyChangedField;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler3 = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, handler3, handler2);
+                    previousPropertyChanged = propertyChanged;
+                    System.ComponentModel.PropertyChangedEventHandler newPropertyChanged = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(previousPropertyChanged, value)));
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newPropertyChanged, previousPropertyChanged);
                 }
-                while ((object.ReferenceEquals(handler, handler2) != true));
+                while ((object.ReferenceEquals(propertyChanged, previousPropertyChanged) != true));
             }
         }
         

@@ -74,22 +74,22 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
         }
         
@@ -172,22 +172,22 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
         }
         
@@ -342,22 +342,22 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
         }
         
@@ -497,22 +497,22 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
         }
         
@@ -668,22 +668,22 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
         }
         
@@ -775,22 +775,22 @@ namespace Bootstrapper.Ui.DataServerService {
         
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
-                System.ComponentModel.PropertyChangedEventHandler PropertyChanged2 = this.PropertyChangedEvent;
+                System.ComponentModel.PropertyChangedEventHandler previousPropertyChanged;
+                System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChangedEvent;
                 do {
-                    PropertyChanged = PropertyChanged2;
-                    PropertyChanged2 = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(PropertyChanged, value), PropertyChanged2);
+                    previousPropertyChanged = propertyChanged;
+                    propertyChanged = System.Threading.Interlocked.CompareExchange(ref this.PropertyChangedEvent, (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(previousPropertyChanged, value), propertyChanged);
                 }
-                while ((object)PropertyChanged2 != (object)PropertyChanged);
+                while ((object)propertyChanged != (object)previousPropertyChanged);
             }
         }
 
