@@ -22,5 +22,5 @@ public partial class Component : ObservableObject
     private bool _isEnabled;
 
     [ObservableProperty]
-    private string _descriptionKey;
+    private string _description;
 }

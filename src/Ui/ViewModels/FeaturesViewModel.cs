@@ -31,14 +31,14 @@ namespace Bootstrapper.UI.ViewModels
 					// This entry sets no FeatureId, unlike the Auto Add entry below.
 					Version = "",
 					IsEnabled = true,
-					DescriptionKey = "This enables the Auto-Update feature. Auto-Update feature provides the ability to deploy the newer version of Radio Management Client, Device Programmer, and Job Processor automatically over the network. User only needs upgrade Radio Management Server through installation package manually with Auto-Update feature enabled. This feature can be enabled or disabled through the RM Server Utility. \n\nWarning: When upgrading from GARLEVIK RM 2.4.11 or a older version, after installation, use the RM Server Utility to set the \"Certificate Options\" to SHA1 Certificates to enable auto-update of remote RMC, DP or JPs."
+					Description = "This enables the Auto-Update feature. Auto-Update feature provides the ability to deploy the newer version of Radio Management Client, Device Programmer, and Job Processor automatically over the network. User only needs upgrade Radio Management Server through installation package manually with Auto-Update feature enabled. This feature can be enabled or disabled through the RM Server Utility. \n\nWarning: When upgrading from GARLEVIK RM 2.4.11 or a older version, after installation, use the RM Server Utility to set the \"Certificate Options\" to SHA1 Certificates to enable auto-update of remote RMC, DP or JPs."
 				},
 				new("AUTOADD_FEATURE", "Auto Add Radio")
 				{
 					FeatureId = "AUTOADD_FEATURE",
 					Version = "",
 					IsEnabled = false,
-					DescriptionKey = "This selection will enable RM to automatically add new radios detected thru USB and WiFi to the RM database in configuration mode.\n\nThis will increase the efficiency of adding new radios to your RM system, eliminating the need to manually enter the radios' serial number."
+					Description = "This selection will enable RM to automatically add new radios detected thru USB and WiFi to the RM database in configuration mode.\n\nThis will increase the efficiency of adding new radios to your RM system, eliminating the need to manually enter the radios' serial number."
 				}
 			};
 			// The first feature is preselected so the details pane is never empty.
@@ -70,8 +70,8 @@ namespace Bootstrapper.UI.ViewModels
 		public override Task HandleAsync(LanguageChangedMessage languageChangedMessage, CancellationToken cancellationToken)
 		{
 			// Both ids must exist in Components; FirstOrDefault returning null would throw here.
-			Components.FirstOrDefault(a => a.Id.Equals("AUTOUPDATE_FEATURE")).DescriptionKey = GetResourceValueById("IDS_AUTOUPDATE_FEATURE_DESC");
-			Components.FirstOrDefault(a => a.Id.Equals("AUTOADD_FEATURE")).DescriptionKey = GetResourceValueById("IDS_AUTOADDRADIO_FEATURE_DESC");
+			Components.FirstOrDefault(a => a.Id.Equals("AUTOUPDATE_FEATURE")).Description = GetResourceValueById("IDS_AUTOUPDATE_FEATURE_DESC");
+			Components.FirstOrDefault(a => a.Id.Equals("AUTOADD_FEATURE")).Description = GetResourceValueById("IDS_AUTOADDRADIO_FEATURE_DESC");
 			NextStepAction = GetResourceValueById("IDS_NEXT_BUTTON");
 			return Task.CompletedTask;
 		}
