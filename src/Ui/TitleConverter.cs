@@ -25,10 +25,9 @@ namespace Bootstrapper.Ui
                 // what remains is not an integer, the result is null. This includes a null
                 // parameter or one of another type.
                 string foundSubStr = "";
-                if (parameter is string)
+                if (parameter is string text)
                 {
-                    var temp = parameter as string;
-                    foreach (var c in temp.ToCharArray())
+                    foreach (var c in text.ToCharArray())
                     {
                         if (c == '+')
                             options = Options.Plus;
@@ -44,8 +43,7 @@ namespace Bootstrapper.Ui
                     return null;
             }
 
-            var val = value as string;
-            if (val is string)
+            if (value is string val)
             {
                 string returnStr = "";
                 var splitted = val.Split(' ');

@@ -19,7 +19,7 @@ namespace Bootstrapper.UI.Converters
             if (values.Length != 2) throw new InvalidOperationException();
             IList list = values[0] as IList;
             if (list == null) return Visibility.Collapsed;
-            if (!(values[1] is int ListState)) return Visibility.Collapsed;
+            if (!(values[1] is int)) return Visibility.Collapsed;
             // A list with one or more items gives Visible; an empty list gives Collapsed.
             return (list.Count > 0) ? Visibility.Visible : Visibility.Collapsed;
         }

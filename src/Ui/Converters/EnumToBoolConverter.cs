@@ -7,9 +7,8 @@ public class EnumToBoolConverter : IValueConverter
 {
     public object Convert(object value, Type targetType, object parameter, CultureInfo culture)
     {
-        var control = (Enum)value;
         // Only the button whose parameter equals the value reads as checked.
-        return control.Equals((Enum)parameter);
+        return ((Enum)value).Equals((Enum)parameter);
     }
 
     public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)

@@ -243,7 +243,7 @@ namespace Bootstrapper.UI.ViewModels
 		{
 			// A null selection counts as selected, so an indeterminate suite header alone is
 			// enough to proceed.
-			return Components.Any(a => (a.IsSelected ?? true) == true);
+			return Components.Any(a => a.IsSelected ?? true);
 		}
 
 		/// <summary>

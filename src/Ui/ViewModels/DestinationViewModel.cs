@@ -30,7 +30,7 @@ namespace Bootstrapper.UI.ViewModels
 			set
 			{
 				_requiredSpace = value;
-				OnPropertyChanged($"{nameof(RequiredSpace)}");
+				OnPropertyChanged(nameof(RequiredSpace));
 			}
 		}
 
@@ -40,7 +40,7 @@ namespace Bootstrapper.UI.ViewModels
 			set
 			{
 				_diskSpace = value;
-				OnPropertyChanged($"{nameof(DiskSpace)}");
+				OnPropertyChanged(nameof(DiskSpace));
 			}
 		}
 
@@ -85,9 +85,7 @@ namespace Bootstrapper.UI.ViewModels
 		/// </summary>
 		public override bool CanExecute(object parameter)
 		{
-			var requiredSpace = Convert.ToDouble(RequiredSpace);
-			var availableSpace = Convert.ToDouble(DiskSpace);
-			return requiredSpace <= availableSpace;
+			return RequiredSpace <= DiskSpace;
 		}
 
 		public ICommand SelectDestination => new Bootstrapper.Shared.RelayCommand.RelayCommand(ShowSelectDestinationFolder);
